@@ -1,0 +1,7 @@
+using System.Windows.Forms;
+
+internal class MainForm : Form {
+    public MainForm() {
+        Text = "FCRV";
+    }
+}
